@@ -20,7 +20,7 @@ public class Ratings
         double Numerator = 0.956;
 
         // The curve flattens toward Denominator as Percent grows; 10 rating-percent gives about
-        // 8.39. A Percent of 0 gives 0 rather than throwing, since double division yields
+        // 9.02. A Percent of 0 gives 0 rather than throwing, since double division yields
         // infinity.
         DiminishPercent = 1.0 / ((1.0 / Denominator) + (Numerator / Percent));
 
