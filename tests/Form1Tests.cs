@@ -4,17 +4,20 @@ using BloodSim;
 using WControls;
 using Xunit;
 
+// Windows Forms wants one thread at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Tests
 {
     /// <summary>
     /// Drives Form1 as Program starts it: shown, with its controls found by name and their
     /// handlers run by the click or key that runs them.
     /// </summary>
-    public class Form1Tests : IDisposable
+    public class FormFixture : IDisposable
     {
         protected Form1 Window = new Form1();
 
-        public Form1Tests()
+        public FormFixture()
         {
             Window.Show();
         }
@@ -39,6 +42,10 @@ namespace Tests
             return Find<wTextBox>(Name).wText;
         }
 
+    }
+
+    public class Form1Tests : FormFixture
+    {
         private string[] Names(string Grid)
         {
             DataGridView View = Find<DataGridView>(Grid);

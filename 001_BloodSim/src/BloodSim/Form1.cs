@@ -113,22 +113,22 @@ namespace BloodSim
 		/// </summary>
 		private void UpdatePercents()
 		{
-			txtDodgePercent.wText = PercentText(txtDodgeRating, Ratings.DodgePercent, 0);
-			txtParryPercent.wText = PercentText(txtParryRating, Ratings.ParryPercent, chkSSRune.Checked ? 4 : 0);
-			txtHastePercent.wText = PercentText(txtHaste, Ratings.HastePercent, 0);
-			txtMasteryPercent.wText = PercentText(txtMastery, Ratings.MasteryPercent, 0);
-			txtHitPercent.wText = PercentText(txtHitRating, Ratings.HitPercent, 0);
+			txtDodgePercent.wText = PercentText(txtDodgeRating, Ratings.DodgePercent);
+			txtParryPercent.wText = PercentText(txtParryRating, delegate(double Rating) { return FightSettings.ParryPercent(Rating, chkSSRune.Checked); });
+			txtHastePercent.wText = PercentText(txtHaste, Ratings.HastePercent);
+			txtMasteryPercent.wText = PercentText(txtMastery, Ratings.MasteryPercent);
+			txtHitPercent.wText = PercentText(txtHitRating, Ratings.HitPercent);
 			double RacialBonus;
 			txtExpPercent.wText = TryRead(txtExpRacialBonus, out RacialBonus)
-				? PercentText(txtExpRating, Ratings.ExpertisePercent, 0.25 * RacialBonus) : "";
+				? PercentText(txtExpRating, delegate(double Rating) { return FightSettings.ExpertisePercent(Rating, RacialBonus); }) : "";
 		}
 
-		private static string PercentText(wTextBox RatingBox, Func<double, double> Percent, double Bonus)
+		private static string PercentText(wTextBox RatingBox, Func<double, double> Percent)
 		{
 			double Rating;
 			if (!TryRead(RatingBox, out Rating))
 				return "";
-			return (Percent(Rating) + Bonus).ToString(CultureInfo.InvariantCulture);
+			return Percent(Rating).ToString(CultureInfo.InvariantCulture);
 		}
 
 		/// <summary>
@@ -244,6 +244,158 @@ namespace BloodSim
 
 		private void btnRunSim_Click(object sender, EventArgs e)
 		{
+			int Iterations;
+			FightSettings Settings = ReadSettings(out Iterations);
+			if (Settings == null)
+				return;
+			dgvSimLog.Rows.Clear();
+			progressBar1.Maximum = Iterations;
+			progressBar1.Value = 0;
+			progressBar1.Visible = true;
+			Fight[] Fights = RunFights(Settings, Iterations);
+			progressBar1.Visible = false;
+			List<DataGridViewRow> Rows = new List<DataGridViewRow>();
+			Rows.Add(LogRow(ResultRow(txtSimName.wText, Fights)));
+			foreach (string[] Row in Fights[0].Log)
+				Rows.Add(LogRow(Row));
+			dgvSimLog.Rows.AddRange(Rows.ToArray());
+		}
+
+		/// <summary>
+		/// Runs the fights, moving the progress bar on by one as each finishes. Only the first
+		/// fight keeps its log.
+		/// </summary>
+		private Fight[] RunFights(FightSettings Settings, int Iterations)
+		{
+			Random Rng = new Random();
+			Fight[] Fights = new Fight[Iterations];
+			for (int i = 0; i < Iterations; i++)
+			{
+				Fights[i] = new Fight(Settings, Rng, i == 0);
+				Fights[i].Run();
+				progressBar1.Value++;
+				progressBar1.Refresh();
+			}
+			return Fights;
+		}
+
+		/// <summary>
+		/// The Result row: the averages over the fights, per second of fight and per fight.
+		/// </summary>
+		private static string[] ResultRow(string Name, Fight[] Fights)
+		{
+			double Taken = 0, Healed = 0, Absorbed = 0, Done = 0, Deaths = 0;
+			foreach (Fight One in Fights)
+			{
+				Taken += One.DamageTaken;
+				Healed += One.Healed;
+				Absorbed += One.Absorbed;
+				Done += One.DamageDone;
+				Deaths += One.Deaths;
+			}
+			double Seconds = Fights.Length * Fights[0].HealthPercent.Length;
+			return new string[] { "", "Result", Name, string.Format(CultureInfo.InvariantCulture,
+				"Damage taken {0:0}/s, healed {1:0}/s, absorbed {2:0}/s, damage done {3:0}/s, deaths {4:0.##} per fight",
+				Taken / Seconds, Healed / Seconds, Absorbed / Seconds, Done / Seconds, Deaths / Fights.Length) };
+		}
+
+		/// <summary>
+		/// A log row with its values already in it, so that RowsAdded sees its Type.
+		/// </summary>
+		private DataGridViewRow LogRow(string[] Values)
+		{
+			DataGridViewRow Row = new DataGridViewRow();
+			Row.CreateCells(dgvSimLog, Values);
+			return Row;
+		}
+
+		/// <summary>
+		/// Reads every setting from its box and refreshes the percent boxes. A box that does not
+		/// hold a number stops the run with a message that names it, and gives null.
+		/// </summary>
+		private FightSettings ReadSettings(out int Iterations)
+		{
+			Iterations = 0;
+			UpdatePercents();
+			FightSettings S = new FightSettings();
+			try
+			{
+				if (!int.TryParse(txtIterations.wText, NumberStyles.Integer, CultureInfo.InvariantCulture, out Iterations) || Iterations < 1)
+					throw new FormatException("Iterations must be a whole number of at least 1.");
+				S.Minutes = Number(txtMinutes, "Minutes");
+				if (S.Minutes <= 0)
+					throw new FormatException("Minutes must be more than 0.");
+				S.Health = Number(txtHealth, "Health");
+				S.AttackPower = Number(txtAttackPower, "Attack Power");
+				S.Armor = Number(txtArmor, "Armor");
+				S.NonArmorDR = Number(txtNonArmorDR, "Non-Armor DR");
+				S.DSHeal = Number(txtLast5Heal, "DS Heal");
+				S.DodgeRating = Number(txtDodgeRating, "Dodge Rating");
+				S.ParryRating = Number(txtParryRating, "Parry Rating");
+				S.HasteRating = Number(txtHaste, "Haste Rating");
+				S.MasteryRating = Number(txtMastery, "Mastery Rating");
+				S.HitRating = Number(txtHitRating, "Hit Rating");
+				S.ExpertiseRating = Number(txtExpRating, "Expertise Rating");
+				S.RacialExpertise = Number(txtExpRacialBonus, "Racial Bonus");
+				S.MHMin = Number(txtMHMin, "Main Hand Min");
+				S.MHMax = Number(txtMHMax, "Main Hand Max");
+				S.MHSwing = Number(txtMHSwing, "Main Hand Swing Speed");
+				if (chkDualWield.Checked)
+				{
+					S.OHMin = Number(txtOHMin, "Off-Hand Min");
+					S.OHMax = Number(txtOHMax, "Off-Hand Max");
+					S.OHSwing = Number(txtOHSwing, "Off-Hand Swing Speed");
+				}
+				S.Diseases = Number(txtDiseaseDuration, "Diseases");
+				S.ScarletFever = Number(txtFever, "Scarlet Fever");
+				S.ScentPoints = Number(txtScentPoints, "Scent");
+				S.BCB = Number(txtBCB, "BCB");
+				S.PoolRP = Number(txtPoolRP, "Pool RP");
+				S.DiseaseRefresh = Number(txtDiseaseRefresh, "Disease Refresh");
+				S.BossSwing = Number(txtBossSwingSpeed, "Boss Swing");
+				S.BossArmorDR = Number(txtBossArmor, "Boss Armor DR %");
+				S.BossMinDamage = Number(txtBMinDamage, "Boss Min Damage");
+				S.BossMaxDamage = Number(txtBMaxDamage, "Boss Max Damage");
+				if (chkBossPeriodicEnrage.Checked)
+				{
+					S.EnrageDamage = Number(txtBossEnrageDamage, "Enrage Damage Bonus");
+					S.EnrageSpeed = Number(txtBossEnrageSpeed, "Enrage Speed Bonus");
+					S.EnrageIntervalMs = Number(txtBossEnrageInterval, "Enrage Interval (ms)");
+					S.EnrageDurationMs = Number(txtBossEnrageDuration, "Enrage Duration (ms)");
+				}
+				if (chkBossDragonBreath.Checked)
+				{
+					S.BreathMin = Number(txtBossMagicMin, "Dragon Breath Min Damage");
+					S.BreathMax = Number(txtBossMagicMax, "Dragon Breath Max Damage");
+					S.BreathIntervalMs = Number(txtBossMagicCooldown, "Dragon Breath Interval (ms)");
+				}
+			}
+			catch (FormatException Bad)
+			{
+				MessageBox.Show(Bad.Message, "BloodSim");
+				return null;
+			}
+			S.StackingShields = chkStackBS.Checked;
+			S.SSRune = chkSSRune.Checked;
+			S.DualWield = chkDualWield.Checked;
+			S.DSGlyph = chkDSGlyph.Checked;
+			S.HSGlyph = chkHSGlyph.Checked;
+			S.RSGlyph = chkRSGlyph.Checked;
+			S.AvoidConsecutiveDS = chkConsecutiveDS.Checked;
+			S.SmartBloodTap = chkSmartBT.Checked;
+			S.Enrage = chkBossPeriodicEnrage.Checked;
+			S.DragonBreath = chkBossDragonBreath.Checked;
+			foreach (DataGridViewRow Row in dgvPriorities.Rows)
+				S.Priorities.Add((string)Row.Cells[0].Value);
+			return S;
+		}
+
+		private static double Number(wTextBox Box, string Name)
+		{
+			double Value;
+			if (!TryRead(Box, out Value))
+				throw new FormatException(Name + " is not a number.");
+			return Value;
 		}
 
 		private void btnRunProgressive_Click(object sender, EventArgs e)
