@@ -13,45 +13,6 @@ namespace Tests
     /// </summary>
     public class RunTests : FormFixture
     {
-        internal void Prioritise(params int[] AbilityRows)
-        {
-            DataGridView Abilities = Find<DataGridView>("dgvAbilities");
-            foreach (int Row in AbilityRows)
-            {
-                Abilities.ClearSelection();
-                Abilities.Rows[Row].Selected = true;
-                Click("btnAddAbility");
-            }
-        }
-
-        /// <summary>
-        /// Clicks the button and closes the message box it opens, giving the box's caption, or null
-        /// when none opened.
-        /// </summary>
-        internal string ClickAndCloseMessage(string Button)
-        {
-            string Caption = null;
-            Timer Closer = new Timer();
-            Closer.Interval = 200;
-            Closer.Tick += delegate
-            {
-                foreach (Form Open in Application.OpenForms)
-                {
-                    if (Open.Modal)
-                    {
-                        Caption = Open.Text;
-                        Closer.Stop();
-                        Open.Close();
-                        return;
-                    }
-                }
-            };
-            Closer.Start();
-            Click(Button);
-            Closer.Stop();
-            return Caption;
-        }
-
         [Fact]
         public void RunWritesTheResultRowThenTheFirstFightsRows()
         {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using BloodSim;
 using WControls;
@@ -22,8 +23,16 @@ namespace Tests
             Window.Show();
         }
 
+        /// <summary>
+        /// Closes the window and the graphs that its runs opened.
+        /// </summary>
         public void Dispose()
         {
+            List<Form> Open = new List<Form>();
+            foreach (Form One in Application.OpenForms)
+                Open.Add(One);
+            foreach (Form One in Open)
+                One.Dispose();
             Window.Dispose();
         }
 
@@ -35,6 +44,45 @@ namespace Tests
         protected void Click(string Name)
         {
             WControlsTests.Raise(Find<Control>(Name), "OnClick", EventArgs.Empty);
+        }
+
+        protected void Prioritise(params int[] AbilityRows)
+        {
+            DataGridView Abilities = Find<DataGridView>("dgvAbilities");
+            foreach (int Row in AbilityRows)
+            {
+                Abilities.ClearSelection();
+                Abilities.Rows[Row].Selected = true;
+                Click("btnAddAbility");
+            }
+        }
+
+        /// <summary>
+        /// Clicks the button and closes the message box it opens, giving the box's caption, or null
+        /// when none opened.
+        /// </summary>
+        protected string ClickAndCloseMessage(string Button)
+        {
+            string Caption = null;
+            Timer Closer = new Timer();
+            Closer.Interval = 200;
+            Closer.Tick += delegate
+            {
+                foreach (Form Open in Application.OpenForms)
+                {
+                    if (Open.Modal)
+                    {
+                        Caption = Open.Text;
+                        Closer.Stop();
+                        Open.Close();
+                        return;
+                    }
+                }
+            };
+            Closer.Start();
+            Click(Button);
+            Closer.Stop();
+            return Caption;
         }
 
         protected string Text(string Name)

@@ -39,5 +39,10 @@ namespace BloodSim
 		{
 			return Ratings.ExpertisePercent(Rating) + 0.25 * RacialExpertise;
 		}
+
+		public FightSettings Copy()
+		{
+			return (FightSettings)MemberwiseClone();
+		}
 	}
 }

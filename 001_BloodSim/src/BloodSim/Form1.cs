@@ -259,6 +259,91 @@ namespace BloodSim
 			foreach (string[] Row in Fights[0].Log)
 				Rows.Add(LogRow(Row));
 			dgvSimLog.Rows.AddRange(Rows.ToArray());
+			ShowGraph(new string[] { txtSimName.wText }, new double[][] { AverageHealth(Fights) });
+		}
+
+		/// <summary>
+		/// Runs the steps of a progressive run: step k raises the rating chosen in each Increase
+		/// box by k times its By, and writes one Result row.
+		/// </summary>
+		private void btnRunProgressive_Click(object sender, EventArgs e)
+		{
+			int Iterations, Steps;
+			double By1, By2;
+			FightSettings Settings = ReadSettings(out Iterations);
+			if (Settings == null)
+				return;
+			try
+			{
+				Steps = WholeNumber(txtProgIterations, "Progressive Iterations");
+				By1 = Number(txtProgInc1, "the first Increase By");
+				By2 = Number(txtProgInc2, "the second Increase By");
+			}
+			catch (FormatException Bad)
+			{
+				MessageBox.Show(Bad.Message, "BloodSim");
+				return;
+			}
+			dgvSimLog.Rows.Clear();
+			progressBar1.Maximum = Steps * Iterations;
+			progressBar1.Value = 0;
+			progressBar1.Visible = true;
+			string[] Names = new string[Steps];
+			double[][] Lines = new double[Steps][];
+			List<DataGridViewRow> Rows = new List<DataGridViewRow>();
+			for (int Step = 0; Step < Steps; Step++)
+			{
+				FightSettings Raised = Settings.Copy();
+				Names[Step] = txtSimName.wText + Raise(Raised, radProgM1, radProgD1, Step * By1) + Raise(Raised, radProgM2, radProgD2, Step * By2);
+				Fight[] Fights = RunFights(Raised, Iterations);
+				Lines[Step] = AverageHealth(Fights);
+				Rows.Add(LogRow(ResultRow(Names[Step], Fights)));
+			}
+			progressBar1.Visible = false;
+			dgvSimLog.Rows.AddRange(Rows.ToArray());
+			ShowGraph(Names, Lines);
+		}
+
+		/// <summary>
+		/// Raises the rating that the Increase box's buttons choose (Mastery, Dodge, else Parry)
+		/// and gives the increase as the step's name shows it, for example " +200 Mastery".
+		/// </summary>
+		private static string Raise(FightSettings Settings, wRadioButton Mastery, wRadioButton Dodge, double By)
+		{
+			string Rating = "Parry";
+			if (Mastery.Checked)
+			{
+				Settings.MasteryRating += By;
+				Rating = "Mastery";
+			}
+			else if (Dodge.Checked)
+			{
+				Settings.DodgeRating += By;
+				Rating = "Dodge";
+			}
+			else
+			{
+				Settings.ParryRating += By;
+			}
+			return " +" + By.ToString(CultureInfo.InvariantCulture) + " " + Rating;
+		}
+
+		/// <summary>
+		/// The health % at each second, averaged over the fights.
+		/// </summary>
+		private static double[] AverageHealth(Fight[] Fights)
+		{
+			double[] Average = new double[Fights[0].HealthPercent.Length];
+			foreach (Fight One in Fights)
+				for (int Second = 0; Second < Average.Length; Second++)
+					Average[Second] += One.HealthPercent[Second] / Fights.Length;
+			return Average;
+		}
+
+		private void ShowGraph(string[] Names, double[][] Lines)
+		{
+			if (chkShowGraph.Checked)
+				new GraphForm(txtSimName.wText, Names, Lines).Show();
 		}
 
 		/// <summary>
@@ -320,8 +405,7 @@ namespace BloodSim
 			FightSettings S = new FightSettings();
 			try
 			{
-				if (!int.TryParse(txtIterations.wText, NumberStyles.Integer, CultureInfo.InvariantCulture, out Iterations) || Iterations < 1)
-					throw new FormatException("Iterations must be a whole number of at least 1.");
+				Iterations = WholeNumber(txtIterations, "Iterations");
 				S.Minutes = Number(txtMinutes, "Minutes");
 				if (S.Minutes <= 0)
 					throw new FormatException("Minutes must be more than 0.");
@@ -390,16 +474,20 @@ namespace BloodSim
 			return S;
 		}
 
+		private static int WholeNumber(wTextBox Box, string Name)
+		{
+			int Value;
+			if (!int.TryParse(Box.wText, NumberStyles.Integer, CultureInfo.InvariantCulture, out Value) || Value < 1)
+				throw new FormatException(Name + " must be a whole number of at least 1.");
+			return Value;
+		}
+
 		private static double Number(wTextBox Box, string Name)
 		{
 			double Value;
 			if (!TryRead(Box, out Value))
 				throw new FormatException(Name + " is not a number.");
 			return Value;
-		}
-
-		private void btnRunProgressive_Click(object sender, EventArgs e)
-		{
 		}
 
 		#endregion
