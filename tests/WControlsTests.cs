@@ -81,6 +81,17 @@ namespace Tests
         }
 
         [Fact]
+        public void ScaledFormPlacesItsTitleButtonsAtTheTopRightOnLoad()
+        {
+            wForm Window = new wForm();
+            Window.Scale(new SizeF(1.5f, 1.5f));
+            Raise(Window, "OnLoad", EventArgs.Empty);
+            Control Close = Window.Controls["wtClose"], Minimize = Window.Controls["wtMinimize"];
+            Assert.Equal(new Point(Window.Width - 6 - 21, 4), Close.Location);
+            Assert.Equal(new Point(Close.Left - 2 - 21, 4), Minimize.Location);
+        }
+
+        [Fact]
         public void CheckBoxClickTogglesAndRaisesCheckChangedOncePerChange()
         {
             wCheckBox Box = new wCheckBox();

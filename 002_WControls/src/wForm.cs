@@ -36,6 +36,8 @@ namespace WControls
             _TopLeft = Main.FastBitmap(WControls.Properties.Resources.TitleTopLeft);
             _TopRight = Main.FastBitmap(WControls.Properties.Resources.TitleTopRight);
             _TopMiddle = Main.FastBitmap(WControls.Properties.Resources.TitleTopMiddle);
+            // Autoscaling has moved the buttons along with the form's size; place them again.
+            wForm_Resize(sender, e);
         }
 
         protected override void OnPaint(PaintEventArgs e)
