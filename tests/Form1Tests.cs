@@ -115,6 +115,8 @@ namespace Tests
         {
             Assert.True(Find<Panel>("pnlSim").Visible);
             Assert.False(Find<Panel>("pnlSettings").Visible);
+            // the whole Simulation group box shows, down to its progress bar
+            Assert.True(Find<Panel>("pnlSim").ClientRectangle.Contains(Find<Control>("wgbSimulation").Bounds));
             Click("btnSettings");
             Assert.True(Find<Panel>("pnlSettings").Visible);
             Assert.False(Find<Panel>("pnlSim").Visible);
@@ -134,7 +136,7 @@ namespace Tests
             Assert.Equal("0", Text("txtHastePercent"));
             Assert.Equal("1.3", Text("txtMasteryPercent"));
             Assert.Equal("5.41", Text("txtHitPercent"));
-            Assert.Equal("6.5", Text("txtExpPercent"));
+            Assert.Equal("6.25", Text("txtExpPercent"));
         }
 
         [Fact]
@@ -185,7 +187,7 @@ namespace Tests
             Find<wTextBox>("txtExpRacialBonus").wText = "2";
             Find<wTextBox>("txtHaste").wText = "fast";
             Click("chkSSRune");
-            Assert.Equal("7", Text("txtExpPercent"));
+            Assert.Equal("6.75", Text("txtExpPercent"));
             Assert.Equal("", Text("txtHastePercent"));
             Assert.Equal("15.41", Text("txtParryPercent"));
         }

@@ -98,9 +98,9 @@ public class Ratings
         {
             double Percent = 0;
 
-            // Convert.ToInt32 rounds to nearest, halves to even, so a rating of 45 (1.4987) adds 1
-            // step and 60 (1.9982) adds 2. The +6 is fixed steps on top.
-            int TestValue = Convert.ToInt32(Rating / 30.0272) + 6;
+            // The cast truncates, so only whole expertise points count: a rating of 45 (1.4987)
+            // adds 1 step and 60 (1.9982) adds 1 too. The +6 is fixed steps on top.
+            int TestValue = (int)(Rating / 30.0272) + 6;
             Percent = 0.25 * TestValue;
             //Converts to an int, so no rounding needed
 

@@ -2557,7 +2557,7 @@ namespace BloodSim
 			this.pnlSim.Controls.Add(this.wgbSimulation);
 			this.pnlSim.Location = new System.Drawing.Point(5, 70);
 			this.pnlSim.Name = "pnlSim";
-			this.pnlSim.Size = new System.Drawing.Size(868, 692);
+			this.pnlSim.Size = new System.Drawing.Size(870, 692);
 			this.pnlSim.TabIndex = 15;
 			// 
 			// pnlSettings
