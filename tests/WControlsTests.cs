@@ -81,6 +81,24 @@ namespace Tests
         }
 
         [Fact]
+        public void GroupBoxAndLabelReleaseTheFontOfTheirLastPaint()
+        {
+            WGroupBox Box = new WGroupBox();
+            Box.Text = "Player";
+            wLabel Label = new wLabel();
+            Label.Text = "Dodge Rating";
+            foreach (Control Target in new Control[] { Box, Label })
+            {
+                FieldInfo LabelFont = Target.GetType().GetField("LabelFont", BindingFlags.Instance | BindingFlags.NonPublic);
+                Paint(Target);
+                Font First = (Font)LabelFont.GetValue(Target);
+                Paint(Target);
+                Assert.NotSame(First, LabelFont.GetValue(Target));
+                Assert.Throws<ArgumentException>(delegate { First.GetHeight(); });
+            }
+        }
+
+        [Fact]
         public void ScaledFormPlacesItsTitleButtonsAtTheTopRightOnLoad()
         {
             wForm Window = new wForm();

@@ -128,7 +128,7 @@ namespace WControls
                 DrawButtonText(e, new PointF(-2, 2));
             else
                 DrawButtonText(e, new PointF(0, 0));
-            e.Dispose();
+            base.OnPaint(e);
         }
 
         /// <summary>
@@ -186,7 +186,9 @@ namespace WControls
                 // Dividing by DpiX keeps the label at a constant pixel height. At 96 DPI the size
                 // is 13.5 pt, at 120 DPI it is 10.8 pt, and both come to 18 px.
                 float Scale = 1296 / e.Graphics.DpiX;
+                Font OldFont = LabelFont;
                 LabelFont = new Font(LabelFont.FontFamily, Scale, LabelFont.Style);
+                OldFont.Dispose();
                 SizeF Size = e.Graphics.MeasureString(Text, LabelFont);
                 // Each pass trims four characters and appends "...", so the text ends up one
                 // character shorter, until it measures under 95 px.

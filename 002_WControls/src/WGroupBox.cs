@@ -181,7 +181,9 @@ namespace WControls
             String Text = this.Text;
             // The caption font is rebuilt at 11.25 pt on every paint, keeping the family and style
             // chosen in the constructor.
+            Font OldFont = LabelFont;
             LabelFont = new Font(LabelFont.FontFamily, 11.25F, LabelFont.Style);
+            OldFont.Dispose();
             SizeF Size = e.Graphics.MeasureString(Text, LabelFont);
             // Each pass drops four characters and appends "...", so the text is one character
             // shorter overall, for example "Settings" becomes "Sett...". The loop stops once fewer
@@ -209,12 +211,11 @@ namespace WControls
                 }
             e.Graphics.DrawString(Text, LabelFont, Brush, Position);
             Brush.Dispose();
-            e.Dispose();
-            
         }
 
         private void SetBitmaps()
         {
+            DisposeAll(Frame());
             _TopLeft = Main.FastBitmap(Properties.Resources.BoxTopLeft);
             _TopRight = Main.FastBitmap(Properties.Resources.BoxTopRight);
             _BottomLeft = Main.FastBitmap(Properties.Resources.BoxBottomLeft);
@@ -235,6 +236,7 @@ namespace WControls
             // works on the previous one's output.
             if (_HueShift)
             {
+                Bitmap[] Unshifted = Frame();
                 _TopLeft = WGroupBox.ChangeHue(_TopLeft, _Hue);
                 _TopRight = WGroupBox.ChangeHue(_TopRight, _Hue);
                 _BottomLeft = WGroupBox.ChangeHue(_BottomLeft, _Hue);
@@ -244,10 +246,12 @@ namespace WControls
                 _Left = WGroupBox.ChangeHue(_Left, _Hue);
                 _Right = WGroupBox.ChangeHue(_Right, _Hue);
                 _Bottom = WGroupBox.ChangeHue(_Bottom, _Hue);
+                DisposeAll(Unshifted);
             }
 
             if (_BrightnessShift)
             {
+                Bitmap[] Unshifted = Frame();
                 _TopLeft = WGroupBox.ChangeBrightness(_TopLeft, _Brightness);
                 _TopRight = WGroupBox.ChangeBrightness(_TopRight, _Brightness);
                 _BottomLeft = WGroupBox.ChangeBrightness(_BottomLeft, _Brightness);
@@ -257,10 +261,12 @@ namespace WControls
                 _Left = WGroupBox.ChangeBrightness(_Left, _Brightness);
                 _Right = WGroupBox.ChangeBrightness(_Right, _Brightness);
                 _Bottom = WGroupBox.ChangeBrightness(_Bottom, _Brightness);
+                DisposeAll(Unshifted);
             }
 
             if (_SaturationShift)
             {
+                Bitmap[] Unshifted = Frame();
                 _TopLeft = WGroupBox.ChangeSaturation(_TopLeft, _Saturation);
                 _TopRight = WGroupBox.ChangeSaturation(_TopRight, _Saturation);
                 _BottomLeft = WGroupBox.ChangeSaturation(_BottomLeft, _Saturation);
@@ -270,8 +276,24 @@ namespace WControls
                 _Left = WGroupBox.ChangeSaturation(_Left, _Saturation);
                 _Right = WGroupBox.ChangeSaturation(_Right, _Saturation);
                 _Bottom = WGroupBox.ChangeSaturation(_Bottom, _Saturation);
+                DisposeAll(Unshifted);
 
             }
+        }
+
+        /// <summary>
+        /// The eight frame bitmaps, so that a set can be released once it is replaced.
+        /// </summary>
+        private Bitmap[] Frame()
+        {
+            return new Bitmap[] { _TopLeft, _TopRight, _BottomLeft, _BottomRight, _Top, _Left, _Right, _Bottom };
+        }
+
+        private static void DisposeAll(Bitmap[] Bitmaps)
+        {
+            foreach (Bitmap One in Bitmaps)
+                if (One != null)
+                    One.Dispose();
         }
 
         /// <summary>
@@ -340,6 +362,11 @@ namespace WControls
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                DisposeAll(Frame());
+                LabelFont.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -81,6 +81,7 @@ namespace WControls
         protected override void OnPaint(PaintEventArgs e)
         {
             //set font
+            this.LabelFont.Dispose();
             this.LabelFont = new Font(FontFamily.GenericSerif, 10.0F, FontStyle.Bold);
             //Behind stuff
             LinearGradientBrush brush = new LinearGradientBrush(new Point(105, 12), new Point(105, 26), _GradientTop, _GradientBottom);
@@ -96,6 +97,7 @@ namespace WControls
                 }
             }
             e.Graphics.DrawString(_Column1, LabelFont, brush, new Point(105, 12));
+            brush.Dispose();
             brush = new LinearGradientBrush(new Point(165, 12), new Point(165, 26), _GradientTop, _GradientBottom);
             for (int a = -1; a < 2; a++)
             {
@@ -175,6 +177,7 @@ namespace WControls
                     }
                     e.Graphics.DrawString(text, font, linb, point);
                     linb.Dispose();
+                    font.Dispose();
                 }
                 e.Graphics.DrawImageUnscaledAndClipped(_TextBG, new Rectangle(100 + loc.X, loc.Y - 6, 51, _TextBG.Height));
                 // Counts the one-pixel middle strips to tile. The count is taken from the widths
@@ -312,7 +315,9 @@ namespace WControls
             e.Graphics.DrawImageUnscaled(_BottomRight, Width - 1 - _BottomRight.Width, Height - 1 - _BottomRight.Height);
             //Label itself
             string label = _Label;
+            Font OldFont = LabelFont;
             LabelFont = new Font(LabelFont.FontFamily, (float)(11.25), LabelFont.Style);
+            OldFont.Dispose();
             SizeF tSize = e.Graphics.MeasureString(label, LabelFont);
             // Each pass removes four characters and adds "...", so after the first pass the title
             // shrinks by one character at a time. For example, "ABCDEFGH" becomes "ABCD..." and
@@ -324,6 +329,7 @@ namespace WControls
                 tSize = e.Graphics.MeasureString(label, LabelFont);
             }
             PointF point2 = new PointF(12, -3);
+            brush.Dispose();
             brush = new LinearGradientBrush(new Point(0, 0), new Point(0, Convert.ToInt32(tSize.Height) - 2), _GradientTop, _GradientBottom);
             for (int a = -1; a < 2; a++)
             {
@@ -335,8 +341,6 @@ namespace WControls
             }
             e.Graphics.DrawString(label, LabelFont, brush, point2);
             brush.Dispose();
-            //Finish
-            e.Dispose();
         }
 
         private void wGroupPanel_MouseMove(object sender, MouseEventArgs e)

@@ -133,7 +133,9 @@ namespace WControls
             {
                 // Only the family and style carry over. The size is always 10, replacing the 12
                 // set in the constructor.
+                Font OldFont = LabelFont;
                 LabelFont = new Font(LabelFont.FontFamily, 10, LabelFont.Style);
+                OldFont.Dispose();
                 SizeF TextSize = e.Graphics.MeasureString(Caption, LabelFont);
 
                 AutoSize = false;
@@ -180,7 +182,6 @@ namespace WControls
                 e.Graphics.DrawString(Caption, LabelFont, TextGradient, LocationPoint);
 
                 TextGradient.Dispose();
-                e.Dispose();
             }
             else
             {

@@ -82,7 +82,8 @@ namespace WControls
             // Magenta (255, 0, 255) pixels are made transparent before drawing.
             Paint.MakeTransparent(Color.FromArgb(255, 0, 255));
             e.Graphics.DrawImageUnscaled(Paint, new Point(0, 0));
-            e.Dispose();
+            Paint.Dispose();
+            base.OnPaint(e);
         }
 
         private void wTitleButton_MouseDown(object sender, MouseEventArgs e)
