@@ -83,7 +83,7 @@ public class Ratings
     {
         try
         {
-            double Percent = Rating / (double)120.109;
+            double Percent = Rating / 120.109;
             Percent = Math.Round(Percent, 2);
             return Percent;
         }
@@ -100,8 +100,8 @@ public class Ratings
 
             // The cast truncates, so only whole expertise points count: a rating of 45 (1.4987)
             // adds 1 step and 60 (1.9982) adds 1 too. The +6 is fixed steps on top.
-            int TestValue = (int)(Rating / 30.0272) + 6;
-            Percent = 0.25 * TestValue;
+            int Steps = (int)(Rating / 30.0272) + 6;
+            Percent = 0.25 * Steps;
             //Converts to an int, so no rounding needed
 
             return Percent;

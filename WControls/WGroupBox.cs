@@ -151,24 +151,24 @@ namespace WControls
             e.Graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.NearestNeighbor;
             // The source rectangle starts half a pixel up and left so that GDI+ samples from pixel
             // centres and the strip's outer row and column are not blended away when stretched.
-            RectangleF Target1 = new RectangleF(-0.5F, -0.5F, _Top.Width, _Top.Height);
+            RectangleF Source1 = new RectangleF(-0.5F, -0.5F, _Top.Width, _Top.Height);
             // The top strip fills the gap between the two top corners. For example, a 165 px wide
             // box with 8 px corners gets a 149 px strip starting at x = 8. The whole frame starts
             // 6 px down so that the caption can overlap it.
-            RectangleF Core1 = new RectangleF(_TopLeft.Width, 6, this.Width - _TopLeft.Width - _TopRight.Width, _Top.Height);
-            RectangleF Target2 = new RectangleF(-0.5F, -0.5F, _Bottom.Width, _Bottom.Height);
-            RectangleF Core2 = new RectangleF(_BottomLeft.Width, this.Height - 1 - _Bottom.Height, this.Width - _BottomLeft.Width - _BottomRight.Width, _Bottom.Height);
-            e.Graphics.DrawImage(_Top, Core1, Target1, GraphicsUnit.Pixel);
-            e.Graphics.DrawImage(_Bottom, Core2, Target2, GraphicsUnit.Pixel);
+            RectangleF Dest1 = new RectangleF(_TopLeft.Width, 6, this.Width - _TopLeft.Width - _TopRight.Width, _Top.Height);
+            RectangleF Source2 = new RectangleF(-0.5F, -0.5F, _Bottom.Width, _Bottom.Height);
+            RectangleF Dest2 = new RectangleF(_BottomLeft.Width, this.Height - 1 - _Bottom.Height, this.Width - _BottomLeft.Width - _BottomRight.Width, _Bottom.Height);
+            e.Graphics.DrawImage(_Top, Dest1, Source1, GraphicsUnit.Pixel);
+            e.Graphics.DrawImage(_Bottom, Dest2, Source2, GraphicsUnit.Pixel);
 
-            RectangleF Target3 = new RectangleF(-0.5F, -0.5F, _Left.Width, _Left.Height);
+            RectangleF Source3 = new RectangleF(-0.5F, -0.5F, _Left.Width, _Left.Height);
             // The side strips run from below the top corner to above the bottom corner, so the 6
             // px frame offset is subtracted from their height.
-            RectangleF Core3 = new RectangleF(0, _TopLeft.Height + 6, _Left.Width, this.Height - _TopLeft.Height - _BottomLeft.Height - 6);
-            RectangleF Target4 = new RectangleF(-0.5F, -0.5F, _Right.Width, _Right.Height);
-            RectangleF Core4 = new RectangleF(this.Width - 1 - _Right.Width, _TopRight.Height + 6, _Right.Width, this.Height - _TopRight.Height - _BottomRight.Height - 6);
-            e.Graphics.DrawImage(_Left, Core3, Target3, GraphicsUnit.Pixel);
-            e.Graphics.DrawImage(_Right, Core4, Target4, GraphicsUnit.Pixel);
+            RectangleF Dest3 = new RectangleF(0, _TopLeft.Height + 6, _Left.Width, this.Height - _TopLeft.Height - _BottomLeft.Height - 6);
+            RectangleF Source4 = new RectangleF(-0.5F, -0.5F, _Right.Width, _Right.Height);
+            RectangleF Dest4 = new RectangleF(this.Width - 1 - _Right.Width, _TopRight.Height + 6, _Right.Width, this.Height - _TopRight.Height - _BottomRight.Height - 6);
+            e.Graphics.DrawImage(_Left, Dest3, Source3, GraphicsUnit.Pixel);
+            e.Graphics.DrawImage(_Right, Dest4, Source4, GraphicsUnit.Pixel);
 
             // Corners are drawn last so they cover the ends of the stretched strips.
             e.Graphics.DrawImageUnscaled(_TopLeft, 0, 6);

@@ -72,15 +72,14 @@ namespace WControls
             // top - middle
             e.Graphics.InterpolationMode = InterpolationMode.NearestNeighbor;
 
-            // DrawImage below takes SrcRect as its destination and DestRect as its source. The
-            // half-pixel shift lines up nearest-neighbour sampling with pixel centres.
-            RectangleF DestRect = new RectangleF(-0.5f, -0.5f, _TopMiddle.Width, _TopMiddle.Height);
+            // The source's half-pixel shift lines up nearest-neighbour sampling with pixel centres.
+            RectangleF SrcRect = new RectangleF(-0.5f, -0.5f, _TopMiddle.Width, _TopMiddle.Height);
             // This is the gap between the corners. For example, Width 399 with 12 px corners gives
             // a 375 px strip for the stretched middle image.
-            RectangleF SrcRect = new RectangleF(_TopLeft.Width, 0, Width - (_TopLeft.Width + _TopRight.Width),
-                                                _TopMiddle.Height);
+            RectangleF DestRect = new RectangleF(_TopLeft.Width, 0, Width - (_TopLeft.Width + _TopRight.Width),
+                                                 _TopMiddle.Height);
 
-            e.Graphics.DrawImage(_TopMiddle, SrcRect, DestRect, GraphicsUnit.Pixel);
+            e.Graphics.DrawImage(_TopMiddle, DestRect, SrcRect, GraphicsUnit.Pixel);
 
             // top - left
             e.Graphics.DrawImageUnscaled(_TopLeft, new Point(0, 0));

@@ -230,7 +230,7 @@ namespace WControls
                     text1 += "...";
                 }
                 e.Graphics.DrawString(text1, TextBoxFont, Brushes.WhiteSmoke, new PointF(150 + loc.X - size1.Width, loc.Y - 2));
-                e.Graphics.DrawImageUnscaledAndClipped(_TextBG, new Rectangle(157 + loc.X, loc.Y + -6, 43, _TextBG.Height));
+                e.Graphics.DrawImageUnscaledAndClipped(_TextBG, new Rectangle(157 + loc.X, loc.Y - 6, 43, _TextBG.Height));
                 i = 52 - _Left.Width - _Right.Width;
                 for (int a2 = 0; a2 < i; a2++)
                 {
@@ -316,7 +316,7 @@ namespace WControls
             //Label itself
             string label = _Label;
             Font OldFont = LabelFont;
-            LabelFont = new Font(LabelFont.FontFamily, (float)(11.25), LabelFont.Style);
+            LabelFont = new Font(LabelFont.FontFamily, 11.25F, LabelFont.Style);
             OldFont.Dispose();
             SizeF tSize = e.Graphics.MeasureString(label, LabelFont);
             // Each pass removes four characters and adds "...", so after the first pass the title

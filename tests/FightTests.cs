@@ -9,7 +9,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The Run! job through Form1.
+    /// Run! through Form1.
     /// </summary>
     public class RunTests : FormFixture
     {

@@ -9,7 +9,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The Progressive job and the graph, through Form1.
+    /// Progressive and the graph, through Form1.
     /// </summary>
     public class ProgressiveTests : FormFixture
     {
